@@ -460,7 +460,7 @@ namespace OpenQuran
 			string found = "";
 			string wd = x;
 
-			x = form1.charShapes(x);
+			x = new Functions().unifyCharShapes(x);
 			x = x.Trim();
 
 			string sql = "SELECT * FROM " + dbName;

@@ -26,7 +26,7 @@ namespace OpenQuran
         /// <summary>
         /// A single ABGD instance is reused, and each ShowDialog opens it modally.
         /// </summary>
-        ABGD abgd = new ABGD();
+        ABGD_Key abgd = new ABGD_Key();
 
         public TheBrowser()
         {

@@ -41,7 +41,7 @@ namespace OpenQuran
             get { return progAdress(); }
         }
 
-        private string progAdress()
+        public string progAdress()
         {
             string SGFolder = pathLocation();
             string[] f = {

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using OpenQuran;
 
 namespace oqEditor {
 	internal class NaviClass {

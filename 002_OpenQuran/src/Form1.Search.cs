@@ -1,0 +1,13 @@
+namespace OpenQuran
+{
+    public partial class Form1
+    {
+        public void runSearch()
+        {
+        }
+
+        public void runAnalyse()
+        {
+        }
+    }
+}
