@@ -218,6 +218,14 @@ namespace OpenQuran
             return n % divider == 0;
         }
 
+        /// <summary>
+        /// The number, with a star when divider divides it, as the program marks such numbers.
+        /// </summary>
+        internal string starred(long n)
+        {
+            return n + (n % divider == 0 ? "*" : "");
+        }
+
         public void getRoot(string word)
         {
             Roots roots = new Roots();
