@@ -1,0 +1,237 @@
+// Stand-in for the WebBrowser control of Windows Forms, whose HTML engine (Internet Explorer) is
+// not on this machine: Mono's WebBrowser has none, so its Document stays null. This one shows
+// each page as plain text in a read-only box in which the user can select, and answers the members
+// that TheBrowser uses from that box. It is built only where the OS is not Windows.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Net;
+using System.Text.RegularExpressions;
+
+namespace System.Windows.Forms
+{
+    public class WebBrowser : Control
+    {
+        TextBox box = new TextBox();
+        List<string> pages = new List<string>();
+        int page = -1;
+        PrintDocument print = new PrintDocument();
+        string printing = "";
+
+        public event WebBrowserDocumentCompletedEventHandler DocumentCompleted;
+        public event EventHandler StatusTextChanged;
+
+        public bool AllowWebBrowserDrop { get; set; }
+        public bool IsWebBrowserContextMenuEnabled { get; set; }
+        public bool ScriptErrorsSuppressed { get; set; }
+        public Uri Url { get; set; }
+        /// <summary>
+        /// The HTML of the page shown.
+        /// </summary>
+        public string DocumentText { get; private set; }
+        /// <summary>
+        /// The reference "S:V" under the mouse pointer, as a hovered link gives it, else "".
+        /// </summary>
+        public string StatusText { get; private set; }
+        /// <summary>
+        /// Null before the first page; a new one for each page shown.
+        /// </summary>
+        public TextDocument Document { get; private set; }
+
+        public WebBrowser()
+        {
+            StatusText = "";
+            box.Multiline = true;
+            box.ReadOnly = true;
+            box.HideSelection = false;
+            box.ShortcutsEnabled = false;
+            box.BackColor = SystemColors.Window;
+            box.ScrollBars = ScrollBars.Vertical;
+            box.Dock = DockStyle.Fill;
+            box.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+            box.Click += (s, e) => { if (Document != null) Document.raiseClick(); };
+            box.MouseMove += box_MouseMove;
+            box.KeyDown += box_KeyDown;
+            Controls.Add(box);
+            print.BeginPrint += (s, e) => printing = Document == null ? "" : Document.InnerText;
+            print.PrintPage += print_PrintPage;
+        }
+
+        /// <summary>
+        /// The box takes the control's menu in place of Mono's own menu of a TextBox.
+        /// </summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            box.ContextMenu = null;
+            box.ContextMenuStrip = ContextMenuStrip;
+            base.OnContextMenuStripChanged(e);
+        }
+
+        public void Navigate(string urlString)
+        {
+            pages.RemoveRange(page + 1, pages.Count - page - 1);
+            pages.Add(urlString);
+            show(++page);
+        }
+
+        public bool GoBack()
+        {
+            if (page < 1) return false;
+            show(--page);
+            return true;
+        }
+
+        public bool GoForward()
+        {
+            if (page >= pages.Count - 1) return false;
+            show(++page);
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the page's file, shows its text and raises DocumentCompleted, as the engine does
+        /// once a page has loaded.
+        /// </summary>
+        void show(int i)
+        {
+            DocumentText = File.ReadAllText(pages[i]);
+            Document = new TextDocument(box, pageText(DocumentText));
+            // A page's base direction is left to right, but the box gives each line the direction
+            // of its first letter: a left-to-right mark at each line's start keeps "2:2 ..." in
+            // the order that the box's own positions (pointer, selection) count in.
+            box.Text = "\u200E" + Document.InnerText.Replace("\r\n", "\r\n\u200E");
+            Url = new Uri(pages[i], UriKind.RelativeOrAbsolute);
+            if (DocumentCompleted != null) DocumentCompleted(this, new WebBrowserDocumentCompletedEventArgs(Url));
+        }
+
+        /// <summary>
+        /// The text of a page: head, style and script dropped with their content, white space
+        /// collapsed, line breaks for br and the ends of p, div, tr, table and fieldset, a tab
+        /// for the end of a cell, the other tags dropped and the entities decoded.
+        /// </summary>
+        static string pageText(string html)
+        {
+            string t = Regex.Replace(html, @"<(head|style|script)\b.*?</\1\s*>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            t = Regex.Replace(t, @"\s+", " ");
+            t = Regex.Replace(t, @"<br\b[^>]*>|</(p|div|tr|table|fieldset)\s*>", "\r\n", RegexOptions.IgnoreCase);
+            t = Regex.Replace(t, @"</t[dh]\s*>", "\t", RegexOptions.IgnoreCase);
+            t = Regex.Replace(t, "<[^>]*>", "");
+            return WebUtility.HtmlDecode(t);
+        }
+
+        /// <summary>
+        /// Ctrl+C and Ctrl+A, in place of the box's own shortcuts, whose copy would keep the
+        /// marks that show() adds.
+        /// </summary>
+        void box_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.C && Document != null) Document.ExecCommand("Copy", false, null);
+            else if (e.Control && e.KeyCode == Keys.A) box.SelectAll();
+        }
+
+        void box_MouseMove(object sender, MouseEventArgs e)
+        {
+            string t = box.Text, v = "";
+            if (t.Length > 0)
+            {
+                int a = box.GetCharIndexFromPosition(e.Location), b = a;
+                while (a > 0 && (char.IsDigit(t[a - 1]) || t[a - 1] == ':')) a--;
+                while (b < t.Length && (char.IsDigit(t[b]) || t[b] == ':')) b++;
+                v = Regex.Match(t.Substring(a, b - a), @"^\d+:\d+$").Value;
+            }
+            if (v != StatusText)
+            {
+                StatusText = v;
+                if (StatusTextChanged != null) StatusTextChanged(this, EventArgs.Empty);
+            }
+        }
+
+        public void ShowPrintDialog()
+        {
+            using (PrintDialog d = new PrintDialog())
+            {
+                d.Document = print;
+                if (d.ShowDialog() == DialogResult.OK) print.Print();
+            }
+        }
+
+        public void ShowPageSetupDialog()
+        {
+            using (PageSetupDialog d = new PageSetupDialog())
+            {
+                d.Document = print;
+                d.ShowDialog();
+            }
+        }
+
+        public void ShowPrintPreviewDialog()
+        {
+            using (PrintPreviewDialog d = new PrintPreviewDialog())
+            {
+                d.Document = print;
+                d.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Prints the page's text inside the margins, as many pages as it takes.
+        /// </summary>
+        void print_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            int chars, lines;
+            e.Graphics.MeasureString(printing, box.Font, e.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
+            e.Graphics.DrawString(printing.Substring(0, chars), box.Font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+            printing = printing.Substring(chars);
+            e.HasMorePages = printing.Length > 0;
+        }
+
+        /// <summary>
+        /// The page's document: Body.InnerText is its text, DomDocument its selection (the
+        /// selected text of the box), ExecCommand selects or copies in the box, and Click is
+        /// raised when the box is clicked. Windows Forms' HtmlDocument cannot be made outside its
+        /// engine, so this type has its members.
+        /// </summary>
+        public class TextDocument : MSHTML.IHTMLDocument2, MSHTML.IHTMLSelectionObject, MSHTML.IHTMLTxtRange
+        {
+            TextBox box;
+
+            public event HtmlElementEventHandler Click;
+
+            public TextDocument(TextBox box, string text)
+            {
+                this.box = box;
+                InnerText = text;
+            }
+
+            public string InnerText { get; private set; }
+
+            /// <summary>
+            /// The body is the whole page here, so it is the document itself.
+            /// </summary>
+            public TextDocument Body { get { return this; } }
+
+            public object DomDocument { get { return this; } }
+
+            public MSHTML.IHTMLSelectionObject selection { get { return this; } }
+
+            public object createRange() { return this; }
+
+            public string text { get { return box.SelectedText.Replace("\u200E", ""); } }
+
+            public void ExecCommand(string command, bool showUI, object value)
+            {
+                if (command == "SelectAll") box.SelectAll();
+                else if (command == "Copy" && text != "") Clipboard.SetText(text);
+            }
+
+            /// <summary>
+            /// HtmlElementEventArgs has no public constructor; Mono's takes no arguments.
+            /// </summary>
+            internal void raiseClick()
+            {
+                if (Click != null) Click(this, (HtmlElementEventArgs)Activator.CreateInstance(typeof(HtmlElementEventArgs), true));
+            }
+        }
+    }
+}
