@@ -234,8 +234,19 @@ namespace OpenQuran
             ((Button)roots.Controls.Find("button2", true)[0]).PerformClick();
         }
 
+        /// <summary>
+        /// Puts the text on the clipboard, goes back to the window that was active before this
+        /// program (Alt+Tab) and pastes it there (Ctrl+V).
+        /// </summary>
         public void sendThisKey(string text)
         {
+            if (text == "") MessageBox.Show(warn[4] + "\r\n" + warn[5]);
+            else
+            {
+                Clipboard.SetText(text);
+                SendKeys.SendWait("%{TAB}");
+                SendKeys.SendWait("^v");
+            }
         }
 
         #region Menus
@@ -261,7 +272,11 @@ namespace OpenQuran
             saveFD.Filter = "png file|*.png";
             saveFD.FileName = "";
             if (saveFD.ShowDialog() == DialogResult.OK)
+            {
+                // Paints that are due run first, or the picture holds the closed dialog.
+                Application.DoEvents();
                 ScreenShotClass.CaptureImage(browser.PointToScreen(Point.Empty), Point.Empty, browser.ClientRectangle, saveFD.FileName);
+            }
         }
         #endregion
 
