@@ -46,4 +46,14 @@ public class StartTests
         Assert.Equal("بسم الله الرحمن الرحيم", dt.Rows[0][0]);
         Assert.Equal(6236L, new SQLiteDB().LoadData("SELECT COUNT(*) FROM quran").Rows[0][0]);
     }
+
+    [Fact]
+    public void TheLanguagesSurviveTheNextStart()
+    {
+        someMethods methods = new someMethods();
+        methods.getOptLang();
+        methods.updateLanguages();
+        string languages = Path.Combine(App.dataFolder, "xml", "languages.xml");
+        Assert.Equal(File.ReadAllText(Path.Combine(Application.StartupPath, "backup", "xml", "languages.xml")), File.ReadAllText(languages));
+    }
 }

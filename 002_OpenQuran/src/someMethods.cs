@@ -206,6 +206,7 @@ namespace OpenQuran
                     }
                 }
             }
+            reader.Close();
             return options_id;
         }
         #endregion
