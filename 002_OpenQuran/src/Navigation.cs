@@ -798,7 +798,7 @@ namespace OpenQuran
                             runCodeStart = a + 1;
                             // The blinking image marks a script stopped part way; play resumes at
                             // the next row.
-                            playBut.Image = Image.FromFile(Application.StartupPath + "\\images\\blinkBut.gif");
+                            playBut.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "blinkBut.gif"));
                             return;
                         }
                         else
@@ -899,7 +899,7 @@ namespace OpenQuran
             form1.backgroundWorker1.CancelAsync();
             mci.Stop();
             runCodeStart = 0;
-            playBut.Image = Image.FromFile(Application.StartupPath + "\\images\\navPlay.png");
+            playBut.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "navPlay.png"));
             dataGridView1.ClearSelection();
             dataGridView1.Rows[0].Selected = true;
             stopped = true;
