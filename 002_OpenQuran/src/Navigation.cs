@@ -544,9 +544,8 @@ namespace OpenQuran
                 }
                 else if (Regex.IsMatch(cont, @"(\w| )+:"))
                 {
-                    // Splitting on ':' cuts values that contain colons. So download rejoins the
-                    // URL from the first two pieces, and audio_stream, searchbox and messagebox
-                    // reread the whole row.
+                    // Splitting on ':' cuts values that contain colons. So download,
+                    // audio_stream, searchbox and messagebox reread the whole row.
                     string[] myarr = cont.Split(':');
                     switch (myarr[0])
                     {
@@ -568,6 +567,7 @@ namespace OpenQuran
                             }
                             else if (Regex.IsMatch(myarr[1], "http"))
                             {
+                                string url = cont.Replace("download:", "").Trim();
                                 string file = "";                                
                                 // Row a + 1 always exists because sortItems appends end_oq_code
                                 // after every command. A save_as row there names the file.
@@ -581,7 +581,7 @@ namespace OpenQuran
                                 }
                                 else
                                 {
-                                    string[] n2 = (myarr[1] + ":" + myarr[2]).Split('/');
+                                    string[] n2 = url.Split('/');
                                     file = n2[n2.Length - 1].Trim();
                                 }
                                 string target = downloadsPath(file);
@@ -592,7 +592,7 @@ namespace OpenQuran
                                 else if(!File.Exists(target))
                                 {
                                 file = target;
-                                debug_download(myarr[1] + ":" + myarr[2], file);
+                                debug_download(url, file);
                                 statment = true;
                                 }
                                 // quit stays true for the rest of this pass, so later download
