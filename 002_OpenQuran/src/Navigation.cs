@@ -544,9 +544,8 @@ namespace OpenQuran
                 }
                 else if (Regex.IsMatch(cont, @"(\w| )+:"))
                 {
-                    // Splitting on ':' cuts values that contain colons. So download rejoins the
-                    // URL from the first two pieces, and audio_stream, searchbox and messagebox
-                    // reread the whole row.
+                    // Splitting on ':' cuts values that contain colons. So download,
+                    // audio_stream, searchbox and messagebox reread the whole row.
                     string[] myarr = cont.Split(':');
                     switch (myarr[0])
                     {
@@ -568,6 +567,7 @@ namespace OpenQuran
                             }
                             else if (Regex.IsMatch(myarr[1], "http"))
                             {
+                                string url = cont.Replace("download:", "").Trim();
                                 string file = "";                                
                                 // Row a + 1 always exists because sortItems appends end_oq_code
                                 // after every command. A save_as row there names the file.
@@ -581,7 +581,7 @@ namespace OpenQuran
                                 }
                                 else
                                 {
-                                    string[] n2 = (myarr[1] + ":" + myarr[2]).Split('/');
+                                    string[] n2 = url.Split('/');
                                     file = n2[n2.Length - 1].Trim();
                                 }
                                 string target = downloadsPath(file);
@@ -592,7 +592,7 @@ namespace OpenQuran
                                 else if(!File.Exists(target))
                                 {
                                 file = target;
-                                debug_download(myarr[1] + ":" + myarr[2], file);
+                                debug_download(url, file);
                                 statment = true;
                                 }
                                 // quit stays true for the rest of this pass, so later download
@@ -798,7 +798,7 @@ namespace OpenQuran
                             runCodeStart = a + 1;
                             // The blinking image marks a script stopped part way; play resumes at
                             // the next row.
-                            playBut.Image = Image.FromFile(Application.StartupPath + "\\images\\blinkBut.gif");
+                            playBut.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "blinkBut.gif"));
                             return;
                         }
                         else
@@ -899,7 +899,7 @@ namespace OpenQuran
             form1.backgroundWorker1.CancelAsync();
             mci.Stop();
             runCodeStart = 0;
-            playBut.Image = Image.FromFile(Application.StartupPath + "\\images\\navPlay.png");
+            playBut.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "navPlay.png"));
             dataGridView1.ClearSelection();
             dataGridView1.Rows[0].Selected = true;
             stopped = true;
