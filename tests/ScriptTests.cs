@@ -21,9 +21,7 @@ public class ScriptTests
 
     /// <summary>
     /// Opens the script runner on script (it reads txtBoxNav when it loads), presses play, runs
-    /// steps while it is open, then disposes it and its download window. Mono keeps the owner of
-    /// a closed dialog, and a dialog left to the finalizer touches that owner off the UI thread,
-    /// which hangs the end of the run.
+    /// steps while it is open, then disposes it.
     /// </summary>
     void runScript(string script, Action<Navigation> steps = null)
     {
@@ -40,7 +38,6 @@ public class ScriptTests
             }
             finally
             {
-                ((Form)typeof(Navigation).GetField("dlm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nav)).Dispose();
                 nav.Dispose();
             }
         });

@@ -48,6 +48,7 @@ namespace OpenQuran
             Properties.Settings.Default.navY = this.Location.Y;
             Properties.Settings.Default.Save();
             mci.Dispose();
+            dlm.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -449,6 +450,7 @@ namespace OpenQuran
                     ttd.openBox.Text = transPath;
                     ttd.readTxt();
                     ttd.ShowDialog();
+                    ttd.Dispose();
                 }
             }
         }
@@ -709,6 +711,7 @@ namespace OpenQuran
                             stopped = true;
                             Info info = new Info();
                             info.ShowDialog();
+                            info.Dispose();
                             break;
                         case ("pause_audio"):
                             mci.Pause();
@@ -917,6 +920,8 @@ namespace OpenQuran
                 statment = false;
                 pauseChk = false;
                 paused = 0;
+                // A page completed before play would otherwise release the first wait at once.
+                form1.webBrowserCompleted = false;
                 runCode();
                     mci.Play();
             }

@@ -39,9 +39,9 @@ namespace OpenQuran
             {
                 string chronicle = getMethod.AppFolder + "chronicle";
 
-                // Names are timestamps to the second, so two pages written within the same second
-                // share a file, and FileMode.Create overwrites the earlier one.
-                string pathFile = getMethod.AppFolder + "chronicle\\" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".html";
+                // Names are timestamps to the millisecond, so pages written in the same second
+                // each keep their own file.
+                string pathFile = getMethod.AppFolder + "chronicle\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".html";
 
                 string f0 = "";
                 string f = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\"><html xmlns=\"http://www.w3.org/1999/xhtml\"><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><title>OpenQuran XML Edition</title></head><style> " + bodyStyle + " #searchresult{ " + searchColor + " } #analyser{ margin:12px; } a:link{ color:blue; text-decoration:none; } a:visited{ color:blue; text-decoration:none; }</style><body>";
