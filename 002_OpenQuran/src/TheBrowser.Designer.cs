@@ -158,6 +158,9 @@ namespace OpenQuran
             // 
             // naviBox
             // 
+            // Mono takes time that grows with the square of the length to set a long text into a
+            // single-line TextBox, and whole pages pass through naviBox.
+            this.naviBox.Multiline = true;
             this.naviBox.Location = new System.Drawing.Point(149, 12);
             this.naviBox.Name = "naviBox";
             this.naviBox.Size = new System.Drawing.Size(275, 20);
