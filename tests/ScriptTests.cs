@@ -189,4 +189,40 @@ public class ScriptTests
             app.form1.divider = 19;
         }
     }
+
+    [Fact]
+    public void AScriptFromForm1SelectsShowsSearchesCountsAndCalculates()
+    {
+        app.run(() =>
+        {
+            App.clearPages();
+            app.form1.txtBoxNav.Text = "use_oq_code;\r\nselect_sura_number: 108 112; show_selected_sura;\r\n" +
+                "searchbox:الله; search_options: only_selected_suras; run_search; count_search: الله; run_search;\r\n" +
+                "search_options: whole_quran; send_to_calc: 1:1 2:255; run_calc: +; (note) [2:255]; end_oq_code;";
+            app.form1.getNavigation();
+            Navigation nav = Application.OpenForms.OfType<Navigation>().Single();
+            try
+            {
+                typeof(Navigation).GetMethod("playBut_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(nav, new object[] { null, EventArgs.Empty });
+                App.waitFor(() => nav.stopped, 60000);
+            }
+            finally
+            {
+                nav.Dispose();
+                app.form1.suraSelector(new int[0]);
+            }
+        });
+        string[] pages = Directory.GetFiles(Path.Combine(App.dataFolder, "chronicle"), "*.html").OrderBy(f => f).Select(File.ReadAllText).ToArray();
+        Assert.Equal(5, pages.Length);
+        Assert.Contains("108:3", pages[0]);
+        Assert.Contains("112:4", pages[0]);
+        Assert.Contains("112:2", pages[1]);
+        Assert.DoesNotContain("108:1", pages[1]);
+        Assert.Contains("112", pages[2]);
+        Assert.DoesNotContain("112:1", pages[2]);
+        Assert.Contains("259", pages[3]);
+        Assert.Contains("note", pages[4]);
+        Assert.Contains("2:255", pages[4]);
+    }
 }

@@ -51,8 +51,8 @@ public class SearchTests
             // 1:1, 1:3, 2:163, 27:30, 41:2, 59:22
             string page = search("الرحمن الرحيم");
             Assert.Equal("Matches: 6 Verses: 6", head(page));
-            Assert.Contains("<a href='#1:1'>1:1</a> بسم الله <u id='searchresult'>الرحمن الرحيم</u><br>", page);
-            Assert.Contains("<a href='#59:22'>59:22</a> هو الله الذي لا إله إلا هو علم الغيب والشهدة هو <u id='searchresult'>الرحمن الرحيم</u><br>", page);
+            Assert.Contains("<a href=\"1:1\">1:1</a> بسم الله <u id='searchresult'>الرحمن الرحيم</u><br>", page);
+            Assert.Contains("<a href=\"59:22\">59:22</a> هو الله الذي لا إله إلا هو علم الغيب والشهدة هو <u id='searchresult'>الرحمن الرحيم</u><br>", page);
             Assert.Equal(6, count(page, "<u id='searchresult'>الرحمن الرحيم</u>"));
             Assert.Equal(6, count(page, "<a href="));
         });
@@ -68,7 +68,7 @@ public class SearchTests
             app.form1.suraSelector(new int[0]);
             // 1:1, 1:3, 55:1
             Assert.Equal("Matches: 3 Verses: 3", head(page));
-            Assert.Contains("<a href='#55:1'>55:1</a> <u id='searchresult'>الرحمن</u><br>", page);
+            Assert.Contains("<a href=\"55:1\">55:1</a> <u id='searchresult'>الرحمن</u><br>", page);
             Assert.Equal(3, count(page, "<a href="));
         });
     }
@@ -84,8 +84,8 @@ public class SearchTests
             App.pump(500);
             string page = search("mercy|اياك", app.form1.radioBrowserContent);
             Assert.Equal("Matches: 3 Verses: 2", head(page));
-            Assert.Contains("<a href='#1:5'>1:5</a> <u id='searchresult'>إياك</u> نعبد<br>", page);
-            Assert.Contains("<a href='#2:7'>2:7</a> <u id='searchresult'>Mercy</u> and <u id='searchresult'>mercy</u><br>", page);
+            Assert.Contains("<a href=\"1:5\">1:5</a> <u id='searchresult'>إياك</u> نعبد<br>", page);
+            Assert.Contains("<a href=\"2:7\">2:7</a> <u id='searchresult'>Mercy</u> and <u id='searchresult'>mercy</u><br>", page);
 
             app.form1.browserChronicle(lines);
             App.pump(500);
@@ -111,7 +111,7 @@ public class SearchTests
             string page = search("اياك", only, regExp: false);
             app.form1.suraSelector(new int[0]);
             Assert.Equal("Matches: 2 Verses: 1", head(page));
-            Assert.Contains("<a href='#1:5'>1:5</a> <u id='searchresult'>إياك</u> نعبد و<u id='searchresult'>إياك</u> نستعين<br>", page);
+            Assert.Contains("<a href=\"1:5\">1:5</a> <u id='searchresult'>إياك</u> نعبد و<u id='searchresult'>إياك</u> نستعين<br>", page);
         });
     }
 

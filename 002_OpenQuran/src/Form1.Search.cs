@@ -116,7 +116,7 @@ namespace OpenQuran
                     text = text.Substring(0, m.Index) + "<u id='searchresult'>" + text.Substring(m.Index, m.Length) + "</u>" + text.Substring(m.Index + m.Length);
                 }
                 string reference = v.sura + ":" + v.verse;
-                lines.Append("<a href='#" + reference + "'>" + reference + "</a> " + text + "<br>");
+                lines.Append("<a href=\"" + reference + "\">" + reference + "</a> " + text + "<br>");
             }
             return "<fieldset>" + browserText[0] + " <b>" + starred(matches) + "</b> " + browserText[1] + " <b>" + starred(found.Count) + "</b></fieldset>" + lines;
         }

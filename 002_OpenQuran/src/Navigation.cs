@@ -547,7 +547,7 @@ namespace OpenQuran
                 else if (Regex.IsMatch(cont, @"(\w| )+:"))
                 {
                     // Splitting on ':' cuts values that contain colons. So download,
-                    // audio_stream, searchbox and messagebox reread the whole row.
+                    // audio_stream, searchbox, send_to_calc and messagebox reread the whole row.
                     string[] myarr = cont.Split(':');
                     switch (myarr[0])
                     {
@@ -665,7 +665,7 @@ namespace OpenQuran
                             form1.searchBox.Text = "count(" + myarr[1].TrimStart((char[])null) + ");";
                             break;
                         case ("send_to_calc"):
-                            debug_calc(myarr[1]);
+                            debug_calc(cont.Replace("send_to_calc:", ""));
                             break;
                         case ("run_calc"):
                             runCalc(myarr[1]);
