@@ -22,16 +22,19 @@ namespace OpenQuran
 
         public void runSearch()
         {
-            string term;
-            bool counting;
-            Regex r = searchRegex(out term, out counting);
-            if (r == null) return;
-            int[] suras = radioOnlySelected.Checked ? checkedSuras() : null;
-            string page = radioBrowserContent.Checked ? browserSelection() : null;
-            runWorker(() => counting ? countPage(foundVerses(r, suras, page)) : searchPage(foundVerses(r, suras, page)));
+            searchInWorker(false);
         }
 
         public void runAnalyse()
+        {
+            searchInWorker(true);
+        }
+
+        /// <summary>
+        /// Reads the term, the options and the scope, then builds the search, count or analysis
+        /// page in the worker.
+        /// </summary>
+        void searchInWorker(bool analyse)
         {
             string term;
             bool counting;
@@ -39,7 +42,11 @@ namespace OpenQuran
             if (r == null) return;
             int[] suras = radioOnlySelected.Checked ? checkedSuras() : null;
             string page = radioBrowserContent.Checked ? browserSelection() : null;
-            runWorker(() => analysePage(r, term, foundVerses(r, suras, page)));
+            runWorker(() =>
+            {
+                List<ScopeVerse> found = foundVerses(r, suras, page);
+                return analyse ? analysePage(r, term, found) : counting ? countPage(found) : searchPage(found);
+            });
         }
 
         /// <summary>
