@@ -862,18 +862,25 @@ namespace OpenQuran
         }
 
         /// <summary>
-        /// Resumes the script when the played position enters the 500 ms window after currentPos.
-        /// The window matches the timer interval, so one tick's jump cannot pass over it. With
+        /// The position the label showed at the tick before.
+        /// </summary>
+        int lastPos = 0;
+
+        /// <summary>
+        /// Resumes the script when the played position enters the 500 ms window after currentPos,
+        /// or passes currentPos since the tick before: a late tick jumps further than 500 ms. With
         /// currentPos 12000, label values from 12000 to 12500 fire. An empty currentPos turns this
         /// off.
         /// </summary>
         private void currentPosLabel_TextChanged(object sender, EventArgs e)
         {
+            int previous = lastPos;
+            int.TryParse(currentPosLabel.Text, out lastPos);
             if (currentPosLabel.Text != "" && currentPos != "")
             {
                 int a = int.Parse(currentPosLabel.Text);
                 int cPos = int.Parse(currentPos);
-                if (cPos <= a && (cPos + 500) >= a)
+                if (cPos <= a && ((cPos + 500) >= a || previous < cPos))
                 {
                     // Blocks the UI thread for half a second before continuing.
                     Thread.Sleep(500);
