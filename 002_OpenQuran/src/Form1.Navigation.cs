@@ -62,6 +62,14 @@ namespace OpenQuran
         }
 
         /// <summary>
+        /// The basmalah: the text of 1:1, which navigation and analysis add to suras but 1 and 9.
+        /// </summary>
+        internal string basmalah()
+        {
+            return (string)new SQLiteDB().LoadData("SELECT text FROM quran WHERE sura = 1 AND verse = 1").Rows[0][0];
+        }
+
+        /// <summary>
         /// Reads text from left to right: "S" a whole sura, "S:V" one verse, "S:V-W" verses V to W,
         /// and "( ... )" comments, which go into the page as NaviClass.comments leaves them. A
         /// comment ends at the first bracket that no backslash escapes. References the text does
@@ -71,7 +79,7 @@ namespace OpenQuran
         {
             SQLiteDB db = new SQLiteDB();
             StringBuilder page = new StringBuilder();
-            string basmalahText = db.LoadData("SELECT text FROM quran WHERE sura = 1 AND verse = 1").Rows[0][0].ToString();
+            string basmalahText = this.basmalah();
             string sql = trans == "" ? "SELECT verse, text, '' FROM quran WHERE sura = @s AND verse BETWEEN @v AND @w ORDER BY verse"
                 : "SELECT q.verse, q.text, t.text FROM quran q LEFT JOIN \"" + trans + "\" t ON t.sura = q.sura AND t.verse = q.verse WHERE q.sura = @s AND q.verse BETWEEN @v AND @w ORDER BY q.verse";
             foreach (Match m in Regex.Matches(text, @"\((?:\\.|[^\\)])*\)|(\d+)(?::(\d+)(?:-(\d+))?)?"))

@@ -154,7 +154,7 @@ namespace OpenQuran
         /// </summary>
         string analysePage(Regex r, string term, List<ScopeVerse> found)
         {
-            string basmalah = (string)new SQLiteDB().LoadData("SELECT text FROM quran WHERE sura = 1 AND verse = 1").Rows[0][0];
+            string basmalah = this.basmalah();
             long[] n = new long[37];
             List<int> suras = new List<int>();
             int basmalahs = 0, matchLetters = 0;
