@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using OpenQuran;
@@ -77,6 +78,40 @@ public class RootsTests
             Assert.Contains(said, s => s.Contains("قلم"));
             App.answerMessages(() => handler(roots, "removeTableToolStripMenuItem_Click"), DialogResult.Yes);
             Assert.Equal(0, new SQLiteDB().LoadData("SELECT * FROM roots").Rows.Count);
+            roots.Close();
+        });
+    }
+
+    [Fact]
+    public void SearchDeleteAndGetRootTakeTheFoundRootInAnyLetterShape()
+    {
+        app.run(() =>
+        {
+            Roots roots = open();
+            TextBox rootBox = field<TextBox>(roots, "rootBox");
+            rootBox.Text = "امن";
+            field<TextBox>(roots, "wordsBox").Text = "يؤمنون امنوا المؤمنون";
+            field<TextBox>(roots, "versesBox").Text = "2:3";
+            App.answerMessages(() => handler(roots, "button1_Click"));
+
+            // امن is the first row; the found root must be the only one selected.
+            rootBox.Text = "يكتبون";
+            handler(roots, "button2_Click");
+            Assert.Equal("2:2 2:79", field<TextBox>(roots, "versesBox").Text);
+            rootBox.Text = "يؤمنون";
+            Assert.Empty(App.answerMessages(() => handler(roots, "button2_Click")));
+            Assert.Equal("امن", rootBox.Text);
+            Assert.Equal("2:3", field<TextBox>(roots, "versesBox").Text);
+
+            rootBox.Text = "كتب";
+            string[] asked = App.answerMessages(() => handler(roots, "deleteToolStripMenuItem_Click"), DialogResult.No);
+            Assert.Contains("'كتب'", asked.Single());
+
+            Assert.Empty(App.answerMessages(() => app.form1.getRoot("كتاب")));
+            Roots opened = Application.OpenForms.OfType<Roots>().Last();
+            Assert.Equal("2:2 2:79", field<TextBox>(opened, "versesBox").Text);
+            opened.Close();
+            App.answerMessages(() => handler(roots, "removeTableToolStripMenuItem_Click"), DialogResult.Yes);
             roots.Close();
         });
     }

@@ -341,6 +341,7 @@ namespace OpenQuran
 						root = (string)dataGV.Rows[i].Cells[0].Value;
 						if (root.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
 						{
+							dataGV.ClearSelection();
 							dataGV.Rows[i].Selected = true;
 							dataGV.FirstDisplayedScrollingRowIndex = i;
 							myWord = root;
@@ -351,6 +352,7 @@ namespace OpenQuran
 							string mine = (string)dataGV.Rows[i].Cells[1].Value;
 							if (mine.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
 							{
+								dataGV.ClearSelection();
 								dataGV.Rows[i].Selected = true;
 								dataGV.FirstDisplayedScrollingRowIndex = i;
 								myWord = root;
@@ -470,9 +472,9 @@ namespace OpenQuran
 				this._DT = _DB.LoadData(sql);
 				foreach (DataRow dtRow in this._DT.Rows)
 				{
-					// The root and its forms are searched together. When several rows match, the
-					// last one wins.
-					row = dtRow[0].ToString() + " " + dtRow[1].ToString();
+					// The root and its forms are searched together, in the same unified letter
+					// shapes as the word. When several rows match, the last one wins.
+					row = new Functions().unifyCharShapes(dtRow[0].ToString() + " " + dtRow[1].ToString());
 					if (Regex.IsMatch(row, @"\b" + x + @"\b"))
 					{
 						found = dtRow[0].ToString();
