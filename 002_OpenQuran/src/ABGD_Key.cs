@@ -732,7 +732,7 @@ namespace OpenQuran
 		private void focused()
 		{
 			textBox1.Focus();
-			int i = textBox1.SelectionLength;
+			int i = textBox1.Text.Length;
 			textBox1.SelectionStart = i;
 		}
 
