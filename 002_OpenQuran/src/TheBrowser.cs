@@ -319,7 +319,9 @@ namespace OpenQuran
                                 Regex r = new Regex(@"(\d+:\d+|\d+)");
                                 MatchCollection mc = r.Matches(splittedString[m]);
                                 int mcCount = mc.Count;
-                                for (int m1 = 0; m1 < mcCount; m1++)
+                                // From the last number back, so that each is replaced in its own place
+                                // and the places of those before it stay.
+                                for (int m1 = mcCount - 1; m1 >= 0; m1--)
                                 {
                                     // References like "2:255" and single digits stay as they are.
                                     // Every other number is reversed and bolded, so "123" becomes
@@ -333,7 +335,7 @@ namespace OpenQuran
                                     else
                                     {
                                         string numbers = reverse(mc[m1].ToString());
-                                        splittedString[m] = splittedString[m].Replace(mc[m1].ToString(), "<B>" + numbers + "</B>");
+                                        splittedString[m] = splittedString[m].Remove(mc[m1].Index, mc[m1].Length).Insert(mc[m1].Index, "<B>" + numbers + "</B>");
                                     }
                                 }
                                 resultString = resultString + splittedString[m] + "<br>";
