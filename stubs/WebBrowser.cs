@@ -107,16 +107,21 @@ namespace System.Windows.Forms
 
         /// <summary>
         /// The text of a page: head, style and script dropped with their content, white space
-        /// collapsed, line breaks for br and the ends of p, div, tr, table and fieldset, a tab
-        /// for the end of a cell, the other tags dropped and the entities decoded.
+        /// collapsed, a line break for br, a tab for the end of a cell, the other tags dropped
+        /// and the entities decoded. As in a browser, a block (p, div, h1 to h6, fieldset, table,
+        /// tr) stands on lines of its own: where one begins or ends, a new line begins, unless the
+        /// line is empty; so consecutive blocks get no blank lines between them, and the page
+        /// neither begins nor ends with such a break.
         /// </summary>
         static string pageText(string html)
         {
             string t = Regex.Replace(html, @"<(head|style|script)\b.*?</\1\s*>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
             t = Regex.Replace(t, @"\s+", " ");
-            t = Regex.Replace(t, @"<br\b[^>]*>|</(p|div|tr|table|fieldset)\s*>", "\r\n", RegexOptions.IgnoreCase);
+            t = Regex.Replace(t, @"<br\b[^>]*>", "\r\n", RegexOptions.IgnoreCase);
+            t = Regex.Replace(t, @"</?(p|div|h[1-6]|fieldset|table|tr)\b[^>]*>", "\u0001", RegexOptions.IgnoreCase);
             t = Regex.Replace(t, @"</t[dh]\s*>", "\t", RegexOptions.IgnoreCase);
             t = Regex.Replace(t, "<[^>]*>", "");
+            t = Regex.Replace(t, "(\r\n)? *(\u0001 *)+", "\u0001").Trim('\u0001').Replace("\u0001", "\r\n");
             return WebUtility.HtmlDecode(t);
         }
 
@@ -175,15 +180,24 @@ namespace System.Windows.Forms
         }
 
         /// <summary>
-        /// Prints the page's text inside the margins, as many pages as it takes.
+        /// Prints the page's text inside the margins, as many whole lines as fit on each page (at
+        /// least one), a long line wrapped, as many pages as it takes.
         /// </summary>
         void print_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int chars, lines;
-            e.Graphics.MeasureString(printing, box.Font, e.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
-            e.Graphics.DrawString(printing.Substring(0, chars), box.Font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
-            printing = printing.Substring(chars);
-            e.HasMorePages = printing.Length > 0;
+            string[] lines = printing.Split(new[] { "\r\n" }, StringSplitOptions.None);
+            RectangleF area = e.MarginBounds;
+            int n = 0;
+            for (; n < lines.Length; n++)
+            {
+                // An empty line is as high as a space.
+                float height = e.Graphics.MeasureString(lines[n] == "" ? " " : lines[n], box.Font, (int)area.Width).Height;
+                if (n > 0 && area.Top + height > e.MarginBounds.Bottom) break;
+                e.Graphics.DrawString(lines[n], box.Font, Brushes.Black, new RectangleF(area.Left, area.Top, area.Width, height));
+                area.Y += height;
+            }
+            printing = string.Join("\r\n", lines, n, lines.Length - n);
+            e.HasMorePages = n < lines.Length;
         }
 
         /// <summary>

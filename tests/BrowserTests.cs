@@ -1,7 +1,10 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using OpenQuran;
 using Xunit;
@@ -96,6 +99,68 @@ public class BrowserTests
             show("2:5 83* 7 120<br>x 12");
             app.form1.activePanel().reverseAll();
             Assert.Contains("<body>2:5 <B>38*</B> 7 <B>021</B><br>x <B>21</B><br></body>", App.lastPage(app.form1));
+
+            // Each number in its own place, also where it begins a longer one.
+            app.form1.numBox.Text = "12 + 120";
+            app.form1.calcUsual();
+            App.lastPage(app.form1);
+            app.form1.activePanel().reverseAll();
+            Assert.Contains("<body><B>21</B> + <B>021</B> = <B>231</B><br></body>", App.lastPage(app.form1));
+        });
+    }
+
+    [Fact]
+    public void BlocksStandOnLinesOfTheirOwn()
+    {
+        app.run(() =>
+        {
+            app.form1.suraInfoToolStripMenuItem.Checked = true;
+            app.form1.txtBoxNav.Text = "1:1 (see) 1:3 108:1";
+            app.form1.getNavigation();
+            App.lastPage(app.form1);
+            app.form1.suraInfoToolStripMenuItem.Checked = false;
+            string[] lines = app.form1.activePanel().webBrowser1.Document.Body.InnerText.Split(new[] { "\r\n" }, StringSplitOptions.None);
+            Assert.Equal(new[] { "1. الفاتحة (Verses: 7)", "1:1 بسم الله الرحمن الرحيم", "see", "1:3 الرحمن الرحيم", "108. الكوثر (Verses: 3)", "بسم الله الرحمن الرحيم", "108:1 إنا أعطينك الكوثر" }, lines);
+
+            app.form1.searchBox.Text = "الرحيم";
+            app.form1.radioBrowserContent.Checked = true;
+            app.form1.runSearch();
+            string page = App.lastPage(app.form1);
+            app.form1.radioWholeQuran.Checked = true;
+            Assert.Contains("Matches: 2 Verses: 2", Regex.Replace(page, "<.*?>", ""));
+        });
+    }
+
+    [Fact]
+    public void PrintingDrawsWholeLinesPageAfterPage()
+    {
+        app.run(() =>
+        {
+            TheBrowser b = show("<div>2:255 الله لا إله إلا هو الحي القيوم لا تأخذه سنة ولا نوم</div><div>2:256 لا إكراه في الدين</div><br><div>2:257 الله ولي الذين ءامنوا</div>");
+            string text = b.webBrowser1.Document.Body.InnerText;
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            PrintDocument print = (PrintDocument)b.webBrowser1.GetType().GetField("print", flags).GetValue(b.webBrowser1);
+            FieldInfo printing = b.webBrowser1.GetType().GetField("printing", flags);
+            typeof(PrintDocument).GetMethod("OnBeginPrint", flags).Invoke(print, new object[] { new PrintEventArgs() });
+
+            // Pages two and a half lines high: each takes the next whole lines, at least one.
+            int pages = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                pages++;
+                using (Bitmap page = new Bitmap(400, 100))
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    int high = (int)(g.MeasureString("2:256", b.webBrowser1.Font).Height * 2.5);
+                    e = new PrintPageEventArgs(g, new Rectangle(10, 10, 380, high), new Rectangle(0, 0, 400, 100), null);
+                    typeof(PrintDocument).GetMethod("OnPrintPage", flags).Invoke(print, new object[] { e });
+                }
+                string left = (string)printing.GetValue(b.webBrowser1);
+                Assert.True(left == "" || text.EndsWith("\r\n" + left), left);
+                Assert.Equal(e.HasMorePages, left != "");
+            } while (e.HasMorePages && pages < 10);
+            Assert.InRange(pages, 2, 4);
         });
     }
 
