@@ -109,8 +109,8 @@ namespace System.Windows.Forms
         /// The text of a page: head, style and script dropped with their content, white space
         /// collapsed, a line break for br, a tab for the end of a cell, the other tags dropped
         /// and the entities decoded. As in a browser, a block (p, div, h1 to h6, fieldset, table,
-        /// tr) stands on lines of its own: where one begins or ends, a new line begins, unless the
-        /// line is empty; so consecutive blocks get no blank lines between them, and the page
+        /// tr) stands on lines of its own: where one begins or ends, a new line begins, unless one
+        /// has just begun; so consecutive blocks get no blank lines between them, and the page
         /// neither begins nor ends with such a break.
         /// </summary>
         static string pageText(string html)
