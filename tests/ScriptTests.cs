@@ -89,6 +89,21 @@ public class ScriptTests
             Assert.Contains("404", texts.Single());
             Assert.Equal(2, requests);
             Assert.False(File.Exists(Path.Combine(downloads, "none.txt")));
+
+            // After the user closes the download window, a second download opens a new one.
+            oqEditor.NaviClass navi = new oqEditor.NaviClass();
+            app.run(() =>
+            {
+                foreach (string name in new[] { "n1.txt", "n2.txt" })
+                {
+                    navi.download(url + "files/a.txt", name);
+                    App.waitFor(() => File.Exists(Path.Combine(downloads, name)) && !Application.OpenForms.OfType<DownloadManager>().Any(f => f.Visible));
+                    Application.OpenForms.OfType<DownloadManager>().Single().Close();
+                }
+                // With no player open, pausing and stopping have nothing to do.
+                navi.pauseAudio();
+                navi.stopAudio();
+            });
         }
         finally { server.Stop(); }
     }
@@ -161,6 +176,30 @@ public class ScriptTests
                 Assert.Equal(19, app.form1.divider);
                 App.waitFor(() => app.form1.divider == 7, 3000);
                 Assert.True(int.Parse(nav.Controls.Find("currentPosLabel", true)[0].Text) >= 1000);
+            });
+        }
+        finally { app.form1.divider = 19; }
+    }
+
+    [Fact]
+    public void AFailingRowIsPassedAndBackStepsToTheRowAbove()
+    {
+        try
+        {
+            // A row that throws after a wait is not run again at every tick.
+            runScript("use_oq_code; pause: 1; pause: x; set_divider_to: 7; end_oq_code;", nav => App.waitFor(() => app.form1.divider == 7, 5000));
+            // A stream that cannot be opened leaves the window usable.
+            runScript("use_oq_code; audio_stream: none.mp3; end_oq_code;", nav => Assert.True(nav.Enabled));
+            // Nr skips the empty piece, so the row below "stop" has Nr 4 but index 3.
+            runScript("use_oq_code;; set_divider_to: 8; stop; set_divider_to: 9;", nav =>
+            {
+                DataGridView grid = (DataGridView)nav.Controls.Find("dataGridView1", true)[0];
+                grid.ClearSelection();
+                grid.Rows[3].Selected = true;
+                typeof(Navigation).GetMethod("backBut_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(nav, new object[] { null, EventArgs.Empty });
+                Assert.Equal(8, app.form1.divider);
+                Assert.True(nav.stopped);
             });
         }
         finally { app.form1.divider = 19; }

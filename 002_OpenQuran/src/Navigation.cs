@@ -229,7 +229,7 @@ namespace OpenQuran
         /// <summary>
         /// Disables the form while the stream opens. The length is read only after a 1.5 s sleep on
         /// the UI thread. The length becomes currentPos, so the script resumes at the end of the
-        /// stream. Exceptions are ignored.
+        /// stream. Exceptions are ignored, and the form is enabled again.
         /// </summary>
         private void debug_audioStream(string url)
         {
@@ -247,6 +247,7 @@ namespace OpenQuran
             }
             catch
             {
+                this.Enabled = true;
             }
 
 
@@ -531,6 +532,8 @@ namespace OpenQuran
             bool quit = false;       //Exit von downloads
             for (int a = runCodeStart; a < dataGridView1.Rows.Count; a++)
             {
+                // Set before the row runs, so a row that throws is not run again at the next tick.
+                runCodeStart = a + 1;
                 string cont = dataGridView1.Rows[a].Cells[1].Value.ToString();
                 int cur = int.Parse(dataGridView1.Rows[a].Cells[0].Value.ToString());
                 dataGridView1.CurrentCell = dataGridView1.Rows[a].Cells[0];
@@ -968,11 +971,11 @@ namespace OpenQuran
         }
 
         /// <summary>
-        /// Steps back one row, using the selected row's Nr value, and runs from there.
+        /// Steps back one row from the selected row and runs from there.
         /// </summary>
         private void backBut_Click(object sender, EventArgs e)
         {
-            int cont = Convert.ToInt32(dataGridView1.SelectedRows[0].Cells[0].Value);
+            int cont = dataGridView1.SelectedRows[0].Index;
             if (cont > 0)
             {
                 dataGridView1.ClearSelection();

@@ -17,7 +17,7 @@ namespace oqEditor {
 		}
 
 		public string comments(string x) {
-			x.Trim();
+			x = x.Trim();
 			// Escaped brackets are parked as markers so only unescaped ones are removed, e.g.
 			// "a\(b)" gives "a(b".
 			x = x.Replace(@"\(", "+§");
@@ -43,6 +43,8 @@ namespace oqEditor {
 
 		public void download(string url, string path) {
 			path = someMeth.progAdress() + @"downloads\" + path;
+			// A window the user closed is disposed; a new one takes its place.
+			if (dlm.IsDisposed) dlm = new DownloadManager();
 			dlm.Controls["txtUrl"].Text = url;
 			dlm.Controls["txtPath"].Text = path;
 			dlm.Show();
@@ -50,11 +52,11 @@ namespace oqEditor {
 
 		public void pauseAudio() {
 			mp3Play mp = (mp3Play)System.Windows.Forms.Application.OpenForms["mp3Play"];
-			mp.Controls["pauseBut"].Text = "Paused   ";
+			if (mp != null) mp.Controls["pauseBut"].Text = "Paused   ";
 		}
 		public void stopAudio() {
 			mp3Play mp = (mp3Play)System.Windows.Forms.Application.OpenForms["mp3Play"];
-			mp.Controls["stopBut"].Text = "Stoped  ";
+			if (mp != null) mp.Controls["stopBut"].Text = "Stoped  ";
 		}
 	}
 }
