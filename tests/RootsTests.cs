@@ -53,6 +53,11 @@ public class RootsTests
             Assert.Equal(1, rows("كتب").Rows.Count);
             Assert.Equal("to write, a book", rows("كتب").Rows[0]["description"]);
 
+            // A bracket in a form is taken as written.
+            field<TextBox>(roots, "wordsBox").Text = "كتب (كتاب كتب";
+            handler(roots, "saveToolStripMenuItem_Click");
+            Assert.Equal("كتب (كتاب", rows("كتب").Rows[0]["words"]);
+
             string[] asked = App.answerMessages(() => handler(roots, "deleteToolStripMenuItem_Click"), DialogResult.No);
             Assert.Single(asked);
             Assert.Equal(1, rows("كتب").Rows.Count);

@@ -184,11 +184,13 @@ namespace OpenQuran
 				else
 				{
 					MessageBox.Show(msg[4]); 
+					return;
 				}
 			}
 			catch (Exception)
 			{
 				MessageBox.Show(msg[5], msg[6], MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
 			if (containsItem == false)
@@ -316,9 +318,7 @@ namespace OpenQuran
 					}
 					versesBox.Text = dtRow[2].ToString();
 					versesLbl.Text = CountVerses(dtRow[2].ToString()).ToString();
-					// Apostrophes are stripped from the description on display, so saving again
-					// writes it back without them.
-					descBox.Text = dtRow[3].ToString().Replace("'", "");
+					descBox.Text = dtRow[3].ToString();
 				}
 			}
 			catch { }
@@ -408,9 +408,9 @@ namespace OpenQuran
 			string root = "";
 			for (int i = 0; i < pa.Length; i++)
 			{
-				// Each piece is placed into the pattern as written. A word is kept only if it is
+				// Each piece is matched as written, brackets and all. A word is kept only if it is
 				// not already present as a whole word, so "a b a" gives "a b".
-				if (!Regex.IsMatch(root, @"\b" + pa[i] + @"\b"))
+				if (!Regex.IsMatch(root, @"\b" + Regex.Escape(pa[i]) + @"\b"))
 					root = root + pa[i] + " ";
 			}
 			return root.Trim();
@@ -475,7 +475,7 @@ namespace OpenQuran
 					// The root and its forms are searched together, in the same unified letter
 					// shapes as the word. When several rows match, the last one wins.
 					row = new Functions().unifyCharShapes(dtRow[0].ToString() + " " + dtRow[1].ToString());
-					if (Regex.IsMatch(row, @"\b" + x + @"\b"))
+					if (Regex.IsMatch(row, @"\b" + Regex.Escape(x) + @"\b"))
 					{
 						found = dtRow[0].ToString();
 						rootBox.Text = found;
@@ -592,6 +592,7 @@ namespace OpenQuran
 			// stays.
 			createAccess(false);
 			createAccess(true);
+			getItems();
 		}
 
 		private void button2_Click(object sender, EventArgs e)
