@@ -943,8 +943,8 @@ namespace OpenQuran
 		private void backBut_Click(object sender, System.EventArgs e)
 		{
 			string a = textBox1.Text;
-			// Drops the last character; empty text is left as it is.
-			string b = System.Text.RegularExpressions.Regex.Replace(a, ".$","");
+			// Drops the last character, or a final line break; empty text is left as it is.
+			string b = System.Text.RegularExpressions.Regex.Replace(a, @"(\r\n|.)\z", "", System.Text.RegularExpressions.RegexOptions.Singleline);
 			textBox1.Text = b;
 			focused();
 		}
