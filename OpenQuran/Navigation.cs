@@ -143,7 +143,7 @@ namespace OpenQuran
             for (a = 0; a < arr.Length; a++)
             {
                 arr[a] = arr[a].Replace("\\;", ";");                  //Richtigen ; einstellen
-                arr[a] = arr[a].TrimStart((char[])null);
+                arr[a] = arr[a].TrimStart();
                 // Empty pieces, such as the one after the last ';', get no row, but their index
                 // still counts, so Nr can skip numbers.
                 if (arr[a] != "")
@@ -402,7 +402,7 @@ namespace OpenQuran
                 else
                     if(tempSplit[i]!="")
                     {
-                    sel[n] = Convert.ToInt32(tempSplit[i].ToString());
+                    sel[n] = Convert.ToInt32(tempSplit[i]);
                     n++;
                     }
             }
@@ -488,7 +488,7 @@ namespace OpenQuran
         private void debug_messageBox(string msg)
         {
             msg = msg.Replace("messagebox:", "");
-            msg = msg.TrimStart((char[])null);
+            msg = msg.TrimStart();
             DialogResult res = MessageBox.Show(msg, "OQ Message");
             if (res == DialogResult.OK)
             {
@@ -665,7 +665,7 @@ namespace OpenQuran
                         case ("count_search"):
                             form1.tabControl1.SelectedIndex = 2;
                             // Wraps the term as "count(term);" in the search box.
-                            form1.searchBox.Text = "count(" + myarr[1].TrimStart((char[])null) + ");";
+                            form1.searchBox.Text = "count(" + myarr[1].TrimStart() + ");";
                             break;
                         case ("send_to_calc"):
                             debug_calc(cont.Replace("send_to_calc:", ""));

@@ -306,7 +306,7 @@ namespace OpenQuran
         {
             try
             {
-                string gt = webBrowser1.Document.Body.InnerText.ToString();
+                string gt = webBrowser1.Document.Body.InnerText;
                 // Stars from earlier output are removed first, so they are not carried into the
                 // reversed numbers.
                 gt = Regex.Replace(gt, @"\*", "");

@@ -102,7 +102,7 @@ namespace OpenQuran.Classes
                 MatchCollection coll = r.Matches(str);
                 // The cell label is the first word character of x, e.g. "ا" for the Alif group. If
                 // x starts with a non-word character, the label is empty.
-                string li = Regex.Match(x, @"^\w").Value.ToString();
+                string li = Regex.Match(x, @"^\w").Value;
                 int z = coll.Count;
                 // Zero is tested first because 0 % divider is also 0 and would otherwise be shown
                 // in red.
