@@ -16,10 +16,9 @@ namespace OpenQuran
             // paired by position. It is read again on every call.
             string abgdPath = Application.StartupPath + @"\backup\xml\" + Properties.Settings.Default.abgd;
             StreamReader f = new StreamReader(abgdPath);
-            string stravalue = f.ReadToEnd();
+            string text = f.ReadToEnd();
             f.Close();
-            string str = stravalue;
-            string[] ar = str.Split('=');
+            string[] ar = text.Split('=');
 
             return ar;
         }

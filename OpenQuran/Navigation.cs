@@ -218,7 +218,7 @@ namespace OpenQuran
             WebRequest req = WebRequest.Create(url);
             try
             {
-                WebResponse resp = req.GetResponse();
+                req.GetResponse();
             }
             catch
             {
@@ -382,8 +382,7 @@ namespace OpenQuran
         /// </summary>
         private void debug_selectSuraNumber(string line)
         {
-            string s = line;
-            var tempSplit = s.Split(' ');
+            var tempSplit = line.Split(' ');
             int[] sel = new int[114];
             int n = 0;
             for (int i = 0; i < tempSplit.Length; i++)
@@ -829,8 +828,7 @@ namespace OpenQuran
         {
             try
             {
-                string c = mci.GetCurrentPosition();
-                currentPosLabel.Text = c;
+                currentPosLabel.Text = mci.GetCurrentPosition();
                 // Reaching the end of the media rewinds it to the start.
                 if (mci.GetCurrentPosition() == mci.GetLength())
                 {

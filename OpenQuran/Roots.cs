@@ -211,9 +211,6 @@ namespace OpenQuran
 		private void deleteItem()
 		{
 			string itemRoot = rootBox.Text;
-			string itemWords = wordsBox.Text;
-			string itemVerses = versesBox.Text;
-			string itemArticle = descBox.Text;
 			string sql = "DELETE FROM " + dbName + " WHERE root = '" + sqlEscape(itemRoot) + "'";
 
 			try

@@ -37,13 +37,10 @@ namespace OpenQuran
         {
             try
             {
-                string chronicle = getMethod.AppFolder + "chronicle";
-
                 // Names are timestamps to the millisecond, so pages written in the same second
                 // each keep their own file.
                 string pathFile = getMethod.AppFolder + "chronicle\\" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".html";
 
-                string f0 = "";
                 string f = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\"><html xmlns=\"http://www.w3.org/1999/xhtml\"><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><title>OpenQuran XML Edition</title></head><style> " + bodyStyle + " #searchresult{ " + searchColor + " } #analyser{ margin:12px; } a:link{ color:blue; text-decoration:none; } a:visited{ color:blue; text-decoration:none; }</style><body>";
                 string f1 = "</body></html>";
 
@@ -53,7 +50,7 @@ namespace OpenQuran
                 FileStream fs = new FileStream(pathFile, FileMode.Create);
                 StreamWriter sw = new StreamWriter(fs, Encoding.UTF8);
 
-                sw.Write(f0 + f + str + f1);
+                sw.Write(f + str + f1);
                 sw.Flush();
                 sw.Close();
                 fs.Close();
@@ -221,10 +218,7 @@ namespace OpenQuran
                     }
                 }
 
-
-                int tNumbers = sr + vr;
-
-                string w1 = "", w2 = "", w3 = "", w4 = "", w5 = "", w6 = "", w7 = "", m1 = ", ";
+                string w1 = "", w2 = "", w3 = "", w4 = "", w5 = "", w6 = "", m1 = ", ";
                 // A star marks each total that divides evenly by form1.divider. With a divider of
                 // 19, a total of 38 shows as "38*". A divider of zero throws here, the exception
                 // is swallowed, and no page is written.
@@ -238,12 +232,12 @@ namespace OpenQuran
                 // styled by #searchresult.
                 if (c == q) m1 = @"<u id='searchresult'> = </u>";
 
-                gt = @"<fieldset><b>" + ts + w1 + "</b> Verses, in <b>" + mChapters + "</b> Suras<br>Count of Verse Numbers: <b>" + sr + w4 + "</b><br>Count of Sura Numbers: <b>" + ch + w3 + "</b>, (with Repetition: <b>" + vr + w2 + "</b>)<br>Even Verses: <b>" + c.ToString() + w5 + "</b>" + m1 + " Odd Verses: <b>" + q.ToString() + w6 + w7 + @"</b></fieldset><br><fieldset><textarea style='width:98%; height:57px;'>" + gt + @"</textarea><table width='98%' border='0' cellpadding='6' cellspacing='0'><tr><td width='50%' style='background-color:#000000; color:#FFFFFF; border-bottom:solid #FFFFFF thin;'>Odd Verses = " + q.ToString() + w6 + w7 + "</td><td style='border-bottom:solid #000000 thin;'>Even Verses = " + c.ToString() + w5 + @"</td></tr><tr><td style='background-color:#000000; color:#FFFFFF' valign='top'>" + odd + @"</td><td valign='top'>" + even + @"</td></tr></table></fieldset>";
+                gt = @"<fieldset><b>" + ts + w1 + "</b> Verses, in <b>" + mChapters + "</b> Suras<br>Count of Verse Numbers: <b>" + sr + w4 + "</b><br>Count of Sura Numbers: <b>" + ch + w3 + "</b>, (with Repetition: <b>" + vr + w2 + "</b>)<br>Even Verses: <b>" + c.ToString() + w5 + "</b>" + m1 + " Odd Verses: <b>" + q.ToString() + w6 + @"</b></fieldset><br><fieldset><textarea style='width:98%; height:57px;'>" + gt + @"</textarea><table width='98%' border='0' cellpadding='6' cellspacing='0'><tr><td width='50%' style='background-color:#000000; color:#FFFFFF; border-bottom:solid #FFFFFF thin;'>Odd Verses = " + q.ToString() + w6 + "</td><td style='border-bottom:solid #000000 thin;'>Even Verses = " + c.ToString() + w5 + @"</td></tr><tr><td style='background-color:#000000; color:#FFFFFF' valign='top'>" + odd + @"</td><td valign='top'>" + even + @"</td></tr></table></fieldset>";
 
 
                 browserChronicle(gt);
                 
-                form1.tooltip(0, 0, 0, form1.browserText[1] + " " + ts + w1 + ", Even Verses: " + c.ToString() + w5 + ", Odd Verses: " + q.ToString() + w6 + w7);
+                form1.tooltip(0, 0, 0, form1.browserText[1] + " " + ts + w1 + ", Even Verses: " + c.ToString() + w5 + ", Odd Verses: " + q.ToString() + w6);
             }
             catch { }
         }
@@ -571,8 +565,8 @@ namespace OpenQuran
                     pathFile = saveFD.FileName;
                     // Text export is written as UTF-8. HTML export writes DocumentText with
                     // File.WriteAllText's default encoding.
-                    if (type == "txt") File.WriteAllText(pathFile = saveFD.FileName, webBrowser1.Document.Body.InnerText , Encoding.UTF8); 
-                    else if (type == "html") File.WriteAllText(pathFile = saveFD.FileName, webBrowser1.DocumentText);
+                    if (type == "txt") File.WriteAllText(pathFile, webBrowser1.Document.Body.InnerText , Encoding.UTF8); 
+                    else if (type == "html") File.WriteAllText(pathFile, webBrowser1.DocumentText);
                 }
             }
             catch { MessageBox.Show("exportSite"); }

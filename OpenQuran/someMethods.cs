@@ -186,7 +186,6 @@ namespace OpenQuran
             int info_id = 0;
             while (reader.Read())
             {
-                XmlNodeType nType = reader.NodeType;
                 if (reader.Name == "language")
                 {
                     // End tags share the name "language" but have no attributes, so only start
