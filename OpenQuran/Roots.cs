@@ -324,7 +324,7 @@ namespace OpenQuran
 		private void jumpToItem()
 		{
 			string select = rootBox.Text;
-			string root;
+			string number;
 			
 			try
 			{
@@ -335,24 +335,24 @@ namespace OpenQuran
 					// null cell value throws, and the catch ends the scan.
 					for (int i = 0; i < dataGV.Rows.Count; i++)
 					{
-						root = (string)dataGV.Rows[i].Cells[0].Value;
-						if (root.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
+						number = (string)dataGV.Rows[i].Cells[0].Value;
+						if (number.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
 						{
 							dataGV.ClearSelection();
 							dataGV.Rows[i].Selected = true;
 							dataGV.FirstDisplayedScrollingRowIndex = i;
-							myWord = root;
+							myWord = number;
 							break;
 						}
 						else
 						{
-							string mine = (string)dataGV.Rows[i].Cells[1].Value;
-							if (mine.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
+							string root = (string)dataGV.Rows[i].Cells[1].Value;
+							if (root.StartsWith(select, StringComparison.CurrentCultureIgnoreCase))
 							{
 								dataGV.ClearSelection();
 								dataGV.Rows[i].Selected = true;
 								dataGV.FirstDisplayedScrollingRowIndex = i;
-								myWord = root;
+								myWord = number;
 								break;
 							}
 						}

@@ -191,20 +191,20 @@ namespace OpenQuran
                     string[] b = currentNumber.Split(':');
                     // In "a:b", the first number is taken as the sura and the second as the verse.
                     // Parity is judged on the verse number only.
-                    int vn = int.Parse(b[0]), sn = int.Parse(b[1]);
-                    vr += vn; sr += sn;
+                    int sn = int.Parse(b[0]), vn = int.Parse(b[1]);
+                    sr += sn; vr += vn;
 
                     // mch holds the sura of the previous match, so only a change of sura counts as
-                    // a new one. For "2:1 2:2 3:1 2:5": mChapters = 3, ch = 2+3+2 = 7, vr =
-                    // 2+2+3+2 = 9, sr = 1+2+1+5 = 9.
-                    if (mch != vn) 
+                    // a new one. For "2:1 2:2 3:1 2:5": mChapters = 3, ch = 2+3+2 = 7, sr =
+                    // 2+2+3+2 = 9, vr = 1+2+1+5 = 9.
+                    if (mch != sn) 
                     {
-                        mch = vn;
+                        mch = sn;
                         mChapters += 1;
-                        ch += vn;
+                        ch += sn;
                     }
 
-                    if (sn % 2 == 0)
+                    if (vn % 2 == 0)
                     {
                         c = c + 1;
                         gt = gt + ma[m].Value + ", ";
@@ -223,16 +223,16 @@ namespace OpenQuran
                 // 19, a total of 38 shows as "38*". A divider of zero throws here, the exception
                 // is swallowed, and no page is written.
                 if (ts % divider == 0) w1 = "*";
-                if (vr % divider == 0) w2 = "*";
+                if (sr % divider == 0) w2 = "*";
                 if (ch % divider == 0) w3 = "*";
-                if (sr % divider == 0) w4 = "*";
+                if (vr % divider == 0) w4 = "*";
                 if (c % divider == 0) w5 = "*";
                 if (q % divider == 0) w6 = "*";
                 // When the even and odd counts are equal, the comma separator becomes an "="
                 // styled by #searchresult.
                 if (c == q) m1 = @"<u id='searchresult'> = </u>";
 
-                gt = @"<fieldset><b>" + ts + w1 + "</b> Verses, in <b>" + mChapters + "</b> Suras<br>Count of Verse Numbers: <b>" + sr + w4 + "</b><br>Count of Sura Numbers: <b>" + ch + w3 + "</b>, (with Repetition: <b>" + vr + w2 + "</b>)<br>Even Verses: <b>" + c.ToString() + w5 + "</b>" + m1 + " Odd Verses: <b>" + q.ToString() + w6 + @"</b></fieldset><br><fieldset><textarea style='width:98%; height:57px;'>" + gt + @"</textarea><table width='98%' border='0' cellpadding='6' cellspacing='0'><tr><td width='50%' style='background-color:#000000; color:#FFFFFF; border-bottom:solid #FFFFFF thin;'>Odd Verses = " + q.ToString() + w6 + "</td><td style='border-bottom:solid #000000 thin;'>Even Verses = " + c.ToString() + w5 + @"</td></tr><tr><td style='background-color:#000000; color:#FFFFFF' valign='top'>" + odd + @"</td><td valign='top'>" + even + @"</td></tr></table></fieldset>";
+                gt = @"<fieldset><b>" + ts + w1 + "</b> Verses, in <b>" + mChapters + "</b> Suras<br>Count of Verse Numbers: <b>" + vr + w4 + "</b><br>Count of Sura Numbers: <b>" + ch + w3 + "</b>, (with Repetition: <b>" + sr + w2 + "</b>)<br>Even Verses: <b>" + c.ToString() + w5 + "</b>" + m1 + " Odd Verses: <b>" + q.ToString() + w6 + @"</b></fieldset><br><fieldset><textarea style='width:98%; height:57px;'>" + gt + @"</textarea><table width='98%' border='0' cellpadding='6' cellspacing='0'><tr><td width='50%' style='background-color:#000000; color:#FFFFFF; border-bottom:solid #FFFFFF thin;'>Odd Verses = " + q.ToString() + w6 + "</td><td style='border-bottom:solid #000000 thin;'>Even Verses = " + c.ToString() + w5 + @"</td></tr><tr><td style='background-color:#000000; color:#FFFFFF' valign='top'>" + odd + @"</td><td valign='top'>" + even + @"</td></tr></table></fieldset>";
 
 
                 browserChronicle(gt);
