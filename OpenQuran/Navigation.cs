@@ -839,7 +839,7 @@ namespace OpenQuran
                 // resumes.
                 if (paused > 0)
                 {
-                    paused = paused - 500; 
+                    paused = paused - timer.Interval;
                 }
                 else
                     pauseChk = false;
