@@ -80,7 +80,6 @@ namespace OpenQuran
 
         private void copyFoldersFiles()
         {
-            string SGFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             string backup_path = Application.StartupPath + @"\backup\";
             string SGF = pathLocation();
 
