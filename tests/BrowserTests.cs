@@ -206,7 +206,7 @@ public class BrowserTests
             App.answerMessages(() => b.showSelected(""));
             Assert.Equal("2:5 3:7 ", app.form1.txtBoxNav.Text);
 
-            // Jobs that need a selection warn without one.
+            // Menu items that need a selection warn without one.
             b = show("no reference");
             select(b, "reference");
             string warning = app.form1.warn[4] + "\r\n" + app.form1.warn[5];
